@@ -9,6 +9,12 @@ namespace Example
 
 
 		private System.Windows.Forms.Timer timer1;
+		private AdvancedProgressBarControl.AdvancedProgressBar PB1;
+		private AdvancedProgressBarControl.AdvancedProgressBar PB2;
+		private AdvancedProgressBarControl.AdvancedProgressBar PB3;
+		private AdvancedProgressBarControl.AdvancedProgressBar PB4;
+		private AdvancedProgressBarControl.AdvancedProgressBar PB5;
+		private AdvancedProgressBarControl.AdvancedProgressBar PB6;
 
 		public Example()
 		{
